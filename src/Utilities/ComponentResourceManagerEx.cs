@@ -1,0 +1,46 @@
+using System.ComponentModel;
+using System.Windows.Forms;
+using DarkUI.Controls;
+namespace Localization
+{
+    public static class ComponentResourceManagerEx
+    {
+        private static void TranslateDropDowns(ComponentResourceManager rm, ToolStripItemCollection items)
+        {
+            foreach (var item in items)
+            {
+                if (item is ToolStripMenuItem)
+                {
+                    ToolStripMenuItem i = (item as ToolStripMenuItem);
+                    rm.ApplyResources(i, i.Name);
+                    if (i.DropDownItems.Count > 0)
+                        TranslateDropDowns(rm, i.DropDownItems);
+                }
+            }
+        }
+        public static void ApplyResource(this ComponentResourceManager rm, Control ctrl)
+        {
+            rm.ApplyResources(ctrl, ctrl.Name);
+            foreach (var dd in ctrl.Controls)
+            {
+                ApplyResource(rm, (Control)dd);
+            }
+            try
+            {
+                if (ctrl is DarkToolStrip)
+                {
+                    foreach (var item in (ctrl as DarkToolStrip).Items)
+                    {
+                        if (item is ToolStripDropDownButton)
+                        {
+                            TranslateDropDowns(rm, (item as ToolStripDropDownButton).DropDownItems);
+                        }
+                        rm.ApplyResources(item, ((ToolStripItem)item).Name);
+                    }
+                }
+            }
+            catch { }
+        }
+
+    }
+}
