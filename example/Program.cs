@@ -11,7 +11,7 @@ namespace Example
             var form = new MainForm();
             var provider = new LanguageProvider(typeof(MainForm));
             provider.GetResourcesManager().ApplyResource(form);
-            foreach (var text in new[] { form.Text, form.Label.Text, form.DropDown.Text, form.FileItem.Text, form.OpenItem.Text, form.Button.Text, provider.GetResourceValue("Welcome") })
+            foreach (var text in new[] { form.Text, form.Panel.Text, form.Label.Text, form.ToolStrip.Text, form.DropDown.Text, form.FileItem.Text, form.OpenItem.Text, form.Button.Text, provider.GetResourceValue("Welcome") })
             {
                 Console.WriteLine(text);
             }

@@ -35,8 +35,8 @@ namespace Tests
         {
             var form = new MainForm();
             Provider("de").GetResourcesManager().ApplyResource(form);
-            Assert.Equal(new[] { "Hauptfenster", "Benutzername", "Menü", "Datei", "Öffnen", "Speichern" },
-                new[] { form.Text, form.Label.Text, form.DropDown.Text, form.FileItem.Text, form.OpenItem.Text, form.Button.Text });
+            Assert.Equal(new[] { "Hauptfenster", "Bereich", "Benutzername", "Werkzeuge", "Menü", "Datei", "Öffnen", "Speichern" },
+                new[] { form.Text, form.Panel.Text, form.Label.Text, form.ToolStrip.Text, form.DropDown.Text, form.FileItem.Text, form.OpenItem.Text, form.Button.Text });
         }
         [Fact]
         public void CulturesAndTheirParents()
