@@ -16,20 +16,20 @@ namespace Localization
                 return null;
             }
         }
-        public static bool IsChildOf(this CultureInfo cX, CultureInfo cY)
+        public static bool IsChildOf(this CultureInfo culture, CultureInfo parent)
         {
 
-            if (cX == null || cY == null)
+            if (culture == null || parent == null)
                 return false;
 
-            while (!cX.Equals(CultureInfo.InvariantCulture))
+            while (!culture.Equals(CultureInfo.InvariantCulture))
             {
-                if (cX.Equals(cY))
+                if (culture.Equals(parent))
                 {
                     return true;
                 }
 
-                cX = cX.Parent;
+                culture = culture.Parent;
             }
 
             return false;
