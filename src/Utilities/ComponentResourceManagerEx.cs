@@ -11,10 +11,10 @@ namespace Localization
             {
                 if (item is ToolStripMenuItem)
                 {
-                    ToolStripMenuItem i = (item as ToolStripMenuItem);
-                    rm.ApplyResources(i, i.Name);
-                    if (i.DropDownItems.Count > 0)
-                        TranslateDropDowns(rm, i.DropDownItems);
+                    ToolStripMenuItem menuItem = item as ToolStripMenuItem;
+                    rm.ApplyResources(menuItem, menuItem.Name);
+                    if (menuItem.DropDownItems.Count > 0)
+                        TranslateDropDowns(rm, menuItem.DropDownItems);
                 }
             }
         }
