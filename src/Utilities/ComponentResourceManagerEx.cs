@@ -21,21 +21,21 @@ namespace Localization
         public static void ApplyResource(this ComponentResourceManager rm, Control ctrl)
         {
             rm.ApplyResources(ctrl, ctrl.Name);
-            foreach (var dd in ctrl.Controls)
+            foreach (Control child in ctrl.Controls)
             {
-                ApplyResource(rm, (Control)dd);
+                ApplyResource(rm, child);
             }
             try
             {
                 if (ctrl is DarkToolStrip)
                 {
-                    foreach (var item in (ctrl as DarkToolStrip).Items)
+                    foreach (ToolStripItem item in (ctrl as DarkToolStrip).Items)
                     {
                         if (item is ToolStripDropDownButton)
                         {
                             TranslateDropDowns(rm, (item as ToolStripDropDownButton).DropDownItems);
                         }
-                        rm.ApplyResources(item, ((ToolStripItem)item).Name);
+                        rm.ApplyResources(item, item.Name);
                     }
                 }
             }
